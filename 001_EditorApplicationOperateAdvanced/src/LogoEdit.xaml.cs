@@ -1,0 +1,269 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+using Editor.Application.Manager;
+using Editor.Domain.Common;
+using Editor.Domain.CommEnum;
+using Pro.ExControls.Windows;
+
+namespace Editor.Application.Operate.Advanced
+{
+	/// <summary>
+	/// 图标编辑窗口
+	/// </summary>
+	public partial class LogoEdit : PopupWindow
+	{
+		/// <summary>
+		/// Null unless the user confirmed with Save; the caller should read it only when
+		/// ReturnResult is true.
+		/// </summary>
+		public LogoEditModel ReturnData;
+		public bool ReturnResult;
+
+		private EDataType _DataType;
+		private DBKey _Key;
+
+		#region ZPXx
+
+		/// <summary>
+		/// One shared window per process; closing only hides it, so this instance is reused on
+		/// every call.
+		/// </summary>
+		private static LogoEdit _Form;
+
+		private LogoEdit()
+		{
+			InitializeComponent();
+			Initialize();
+		}
+
+		//
+		// @brief 	: [静态方法] 获得当前窗口的单一实例
+		//
+		public static LogoEdit GetInstance()
+		{
+			// Created on first use and owned by the main window, so the application must already
+			// have a MainWindow at that point.
+			if (_Form == null)
+			{
+				_Form = new LogoEdit
+				        {
+				        	Owner = System.Windows.Application.Current.MainWindow,
+				        	WindowStartupLocation = WindowStartupLocation.CenterOwner
+				        };
+			}
+
+			return _Form;
+		}
+
+		//
+		// @brief 	: [公共方法] 显示当前窗口
+		//
+		public void ToShowDialog(EDataType aDataType, DBKey aKey)
+		{
+			try
+			{
+				_Key = aKey;
+				
+				ReturnResult = false;
+				ReturnData = null;
+				if (_DataType != aDataType)
+				{
+					_DataType = aDataType;
+					ChangeDataType(_DataType);
+				}
+
+				// Runs on the UI thread because ShowDialog requires it; this call blocks until the
+				// window is hidden.
+				InvokeHelper.Invoke(this, ShowWindow, System.Windows.Threading.DispatcherPriority.Normal);
+			}
+			catch (Exception lException)
+			{
+				HelperFactory.CreateInstance().Print.Error(lException);
+			}
+		}
+
+		//
+		// @brief 	: [PRIVATE]显示窗口
+		//
+		private void ShowWindow()
+		{
+			ShowDialog();
+		}
+
+		//
+		// @brief 	: [PRIVATE]全部控件信息 转换成 编辑容器 信息
+		//
+		private LogoEditModel ConvertControlToEntity()
+		{
+			LogoEditModel lEntity = new LogoEditModel();
+			try
+			{
+				CommonControlItem lSelected = null;
+				List<string> lList = null;
+
+				lSelected = ComboBox_Range.SelectedItem as CommonControlItem;
+				if (lSelected != null)
+				{
+					lList = lSelected.Value as List<string>;
+				}
+					
+				// Only the range is returned; the chosen image item is checked on Save but is not
+				// copied into the model.
+				lEntity.Coloums = lList;
+			}
+			catch (Exception lException)
+			{
+				HelperFactory.CreateInstance().Print.Error(lException);
+			}
+			return lEntity;
+		}
+
+		//
+		// @brief 	: [PRIVATE]初始化事件
+		//
+		private void Initialize()
+		{
+			try
+			{
+				Button_Save.Click += Button_Save_Click;
+				Button_Cancel.Click += Button_Cancel_Click;
+				Closing += Window_Closing;
+				ComboBox_Range.SelectedValuePath = "Value";
+				ComboBox_Range.DisplayMemberPath = "Name";
+				ComboBox_Range.SelectedIndex = 0;
+				// Items are expected to expose Name for display and Value as the item's value.
+				ComboBox_Image.SelectedValuePath = "Value";
+				ComboBox_Image.DisplayMemberPath = "Name";
+				Button_Refresh.Click += Button_Refresh_Click;
+			}
+			catch (Exception lException)
+			{
+				HelperFactory.CreateInstance().Print.Error(lException);
+			}
+		}
+
+		//
+		// @brief 	: 调整控件布局 By 数据类型
+		//
+		private void ChangeDataType(EDataType aDataType)
+		{
+			InvokeHelper.Invoke(this, () =>
+			                          {
+			                          	switch (aDataType)
+			                          	{
+			                          		default:
+			                          			ComboBox_Range.SelectedIndex = 0;
+			                          			break;
+			                          	}
+			                                    }, System.Windows.Threading.DispatcherPriority.Normal);
+		}
+
+		void LoadLogoImage()
+		{
+			InvokeHelper.Invoke(ComboBox_Image, () => { }, System.Windows.Threading.DispatcherPriority.Normal);
+		}
+
+		private void ComboBox_Images_SelectionChanged(object sender, SelectionChangedEventArgs e)
+		{
+		}
+
+		//
+		// @brief 	: [PRIVATE]刷新按钮事件
+		//
+		private void Button_Refresh_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				// The list and the button stay disabled until RefreshLogos re-enables them on the
+				// UI thread.
+				ComboBox_Image.IsEnabled = false;
+				Button_Refresh.IsEnabled = false;
+				Button_Refresh.Content = "正在处理...";
+				// Runs on a pool thread so the dialog stays responsive while the refresh is in
+				// progress.
+				System.Threading.ThreadPool.QueueUserWorkItem(RefreshLogos);
+			}
+			catch (Exception lException)
+			{
+				HelperFactory.CreateInstance().Print.Error("LOGO广告改图出现错误", lException);
+			}
+		}
+
+		//
+		// @brief	: [PRIVATE]取消按钮事件
+		//
+		void Button_Cancel_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				ReturnResult = false;
+				ReturnData = null;
+				Hide();
+			}
+			catch (Exception lException)
+			{
+				HelperFactory.CreateInstance().Print.Error(lException);
+			}
+		}
+
+		//
+		// @brief	: [PRIVATE]确定按钮事件
+		//
+		void Button_Save_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				// Save needs an image selected, even though only the range reaches the result.
+				if (ComboBox_Image.SelectedItem == null)
+				{
+					MessageDialog.Show("请先选择替换图片");
+					return;
+				}
+
+				ReturnData = ConvertControlToEntity();
+				ReturnResult = true;
+				Hide();
+			}
+			catch (Exception lException)
+			{
+				HelperFactory.CreateInstance().Print.Error(lException);
+			}
+		}
+
+		//
+		// @brief	: [PRIVATE]窗口关闭事件
+		//
+		void Window_Closing(object sender, CancelEventArgs e)
+		{
+			// Closing is cancelled and the window hidden so the shared instance survives.
+			e.Cancel = true;
+			Hide();
+		}
+
+		//
+		// @brief 	: [PRIVATE]后台刷新，结束后恢复控件状态
+		//
+		void RefreshLogos(object aState)
+		{
+			try
+			{
+			}
+			finally
+			{
+				// Runs in finally so the controls are restored even if the refresh throws; it is
+				// marshalled because this code runs on a pool thread.
+				InvokeHelper.Invoke(Button_Refresh, () =>
+				                                    {
+				                                    	ComboBox_Image.IsEnabled = true;
+				                                    	Button_Refresh.IsEnabled = true;
+				                                    	Button_Refresh.Content = "刷新";
+				                                    }, System.Windows.Threading.DispatcherPriority.Normal);
+			}
+		}
+
+		#endregion
+	}
+}
