@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media.Imaging;
 using Editor.Application.Manager;
 using Editor.Domain.Common;
 using Editor.Domain.CommEnum;
+using Editor.Domain.Config;
 using Pro.ExControls.Windows;
 
 namespace Editor.Application.Operate.Advanced
@@ -138,6 +141,7 @@ namespace Editor.Application.Operate.Advanced
 				ComboBox_Image.SelectedValuePath = "Value";
 				ComboBox_Image.DisplayMemberPath = "Name";
 				Button_Refresh.Click += Button_Refresh_Click;
+				ComboBox_Image.SelectionChanged += ComboBox_Images_SelectionChanged;
 			}
 			catch (Exception lException)
 			{
@@ -161,13 +165,15 @@ namespace Editor.Application.Operate.Advanced
 			                                    }, System.Windows.Threading.DispatcherPriority.Normal);
 		}
 
-		void LoadLogoImage()
+		void LoadLogoImage(List<CommonControlItem> aItems)
 		{
-			InvokeHelper.Invoke(ComboBox_Image, () => { }, System.Windows.Threading.DispatcherPriority.Normal);
+			InvokeHelper.Invoke(ComboBox_Image, () => { ComboBox_Image.ItemsSource = aItems; }, System.Windows.Threading.DispatcherPriority.Normal);
 		}
 
 		private void ComboBox_Images_SelectionChanged(object sender, SelectionChangedEventArgs e)
 		{
+			CommonControlItem lSelected = ComboBox_Image.SelectedItem as CommonControlItem;
+			Image_Logo.Source = lSelected == null ? null : new BitmapImage(new Uri((string)lSelected.Value, UriKind.RelativeOrAbsolute));
 		}
 
 		//
@@ -250,6 +256,21 @@ namespace Editor.Application.Operate.Advanced
 		{
 			try
 			{
+				// ImageEdit copies the chosen images into this folder.
+				string lFolder = Path.Combine(EditorConfig.TemplateImagePath, _Key.Key);
+				List<CommonControlItem> lItems = new List<CommonControlItem>();
+				if (Directory.Exists(lFolder))
+				{
+					foreach (string lFile in Directory.GetFiles(lFolder))
+					{
+						lItems.Add(new CommonControlItem { Name = Path.GetFileName(lFile), Value = lFile });
+					}
+				}
+				LoadLogoImage(lItems);
+			}
+			catch (Exception lException)
+			{
+				HelperFactory.CreateInstance().Print.Error("LOGO广告改图出现错误", lException);
 			}
 			finally
 			{

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Editor.Domain.CommEnum;
 using Editor.Domain;
-using Editor.Domain.Tools;
 
 namespace Editor.BLL.ImportExport.Import
 {
