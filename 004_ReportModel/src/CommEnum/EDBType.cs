@@ -1,0 +1,12 @@
+namespace Report.Model.CommEnum
+{
+    public enum EDBType
+    {
+        ReportCenter
+    }
+
+    public enum ETaskType
+    {
+        ONLINE
+    }
+}
