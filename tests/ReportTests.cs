@@ -12,9 +12,12 @@ using Report.Bll.Export;
 using Report.Bll.ReportDB;
 using Report.Bll.ReportDownload;
 using Report.BLL.Report;
+using Report.MainReport.Command;
+using Report.MainReport.Config;
 using Report.Model;
 using Report.Model.Common;
 using Report.Model.CommEnum;
+using Report.Model.MReportClient;
 using Report.Model.ReportDB;
 using Report.Model.SQL.Enum;
 using Report.Model.SQL.Model;
@@ -64,22 +67,35 @@ namespace Tests
         }
 
         [Fact]
-        public void DownloadStoresTheRangeAndQuerySortsByValue()
+        public void PlanReportDownloadsTheRangeAndShowsItInTheGridConfig()
         {
             WritePlans();
             new PlanReportManage(Task()).Download(Today.AddDays(-4), Today.AddDays(-1));
 
+            // As CenterPlanHelper queries it: shown columns, then report columns, in the default sort.
+            var lColumns = DataGridConfig.Plan.GridShowColumns.Concat(DataGridConfig.Plan.ReportColumns
+                .Select(c => new SqlColumn { ColumnName = c, TableName = MPlan.TableName })).ToList();
+            DataTable lRows = ReportDBManager.Query(_Key, lColumns, DataGridConfig.Plan.DefaultSort);
+
+            Assert.Equal(new[] { "CreateTime", "PlanId", "PlanName", "Expense", "Click", "Impression", "Cpc", "Ctr" },
+                lRows.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(new[] { 7.0, 20.0, 100.0 }, lRows.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[MPlan.Expense])).OrderBy(v => v));
+        }
+
+        [Fact]
+        public void StoreQuerySortsByValueAndTakesARepeatedColumnOnce()
+        {
+            WritePlans();
+            new PlanReportManage(Task()).Download(Today.AddDays(-9), Today);
+            var lExpense = new SqlColumn { ColumnName = MPlan.Expense, TableName = MPlan.TableName };
+
             DataTable lRows = ReportDBManager.Query(_Key,
-                new List<SqlColumn>
-                {
-                    new SqlColumn { ColumnName = MPlan.Expense, TableName = MPlan.TableName },
-                    new SqlColumn { ColumnName = MPlan.PlanName, TableName = MPlan.TableName },
-                },
+                new List<SqlColumn> { lExpense, new SqlColumn { ColumnName = MPlan.PlanName, TableName = MPlan.TableName }, lExpense },
                 new List<SqlSort> { new SqlSort { ColumnName = MPlan.Expense, Order = ESqlOrder.Desc, TableName = MPlan.TableName } });
 
             Assert.Equal(new[] { MPlan.Expense, MPlan.PlanName }, lRows.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            // 100 before 20 before 7: numbers, not text, and the day before the range left out.
-            Assert.Equal(new[] { 100.0, 20.0, 7.0 }, lRows.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[0])));
+            // 100 before 20 before 9.5 before 7: numbers, not text.
+            Assert.Equal(new[] { 100.0, 20.0, 9.5, 7.0 }, lRows.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[0])));
         }
 
         [Fact]
@@ -112,6 +128,14 @@ namespace Tests
             Assert.Equal(ReportType.Day, lRange[0].ReportType);
             Assert.Equal(Today.AddDays(-2), lRange[0].ReportStartDate);
             Assert.Equal(2, BReportFile.GetReportFile(_Key, null).Count);
+
+            // The same through the report command, which hands its callback the files and filter.
+            var lFilter = new ReportFileFilter { AccountId = 42, StartDate = Today.AddDays(-5), EndDate = Today };
+            List<MReportFile> lGot = null;
+            ReportCommand.SearchReport(_Key, (f, r) => { Assert.Same(lFilter, r); lGot = f; }, lFilter);
+            Assert.Equal("b", lGot.Single().FileUuid);
+            ReportCommand.SearchReport(_Key, (f, r) => lGot = f);
+            Assert.Equal(2, lGot.Count);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Pro.Common.Utils;
 
 namespace Report.MainReport.Model.Export
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using Pro.Common.Model;
 using Pro.PlatformBaidu.Common;
 using Pro.PlatformBaidu.Model.LoginModel;
 using Report.Bll;
@@ -66,6 +65,13 @@ namespace Report.MainReport.View.BaseReportControls
         #endregion
 
         #region Load
+        public BaseReport()
+        {
+            InitializeComponent();
+            Load();
+            brAccountList.SelectionChanged += (sender, e) => AccountChanged(brAccountList.SelectedItem == null ? 0 : brAccountList.SelectedItem.AccounID);
+        }
+
         /// <summary>
         /// 初始化
         /// </summary>
