@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -5,6 +6,7 @@ using System.Windows.Threading;
 using Report.Bll.ReportDB;
 using Report.MainReport.Command;
 using Report.MainReport.Config;
+using Report.MainReport.Log;
 using Report.MainReport.View.BaseReportControls;
 using Report.Model;
 using Report.Model.Common;
@@ -50,16 +52,30 @@ namespace Report.MainReport.Helper
         /// </summary>
         public void LoadDataByFilter(BaseReportFileFilter aFilter)
         {
-            DataTable lRows = Query(aFilter);
-            InvokeHelper.Invoke(_Panel, () => { _Panel.DataGrid_Report.ItemsSource = lRows.DefaultView; }, DispatcherPriority.Normal);
+            try
+            {
+                DataTable lRows = Query(aFilter);
+                InvokeHelper.Invoke(_Panel, () => { _Panel.DataGrid_Report.ItemsSource = lRows.DefaultView; }, DispatcherPriority.Normal);
+            }
+            catch (Exception ex)
+            {
+                ReportLog.Report.Print.Error("加载报表异常：" + ex);
+            }
         }
 
         public void Export(BaseReportFileFilter aFilter)
         {
-            DataTable lRows = Query(aFilter);
-            List<List<string>> lList = new List<List<string>> { lRows.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList() };
-            lList.AddRange(lRows.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(v => v.ToString()).ToList()));
-            ReportCommand.ExportCommand(lList, aFilter, null);
+            try
+            {
+                DataTable lRows = Query(aFilter);
+                List<List<string>> lList = new List<List<string>> { lRows.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList() };
+                lList.AddRange(lRows.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(v => v.ToString()).ToList()));
+                ReportCommand.ExportCommand(lList, aFilter, null);
+            }
+            catch (Exception ex)
+            {
+                ReportLog.Report.Print.Error("导出报表异常：" + ex);
+            }
         }
 
         public void ToClearDisplayCenter()
