@@ -16,8 +16,8 @@ namespace Report.Bll
             /// </summary>
             public static int GetAccountInfo(long aAccountId)
             {
-                DataRow[] lRows = PlatformData.GetAccounts().Select("AccountId = " + aAccountId);
-                return lRows.Length > 0 ? System.Convert.ToInt32(lRows[0]["Days"]) : 0;
+                DataRow lAccount = PlatformData.FindAccount(aAccountId);
+                return lAccount != null ? System.Convert.ToInt32(lAccount["Days"]) : 0;
             }
         }
     }

@@ -23,10 +23,18 @@ namespace Pro.PlatformBaidu.Common
             return ReadCsv(Path.Combine(DataFolder, "accounts.csv"), "accounts");
         }
 
+        /// <summary>
+        /// The account's row of accounts.csv, or null for an account the platform does not list.
+        /// </summary>
+        public static DataRow FindAccount(long aAccountId)
+        {
+            DataRow[] lRows = GetAccounts().Select("AccountId = " + aAccountId);
+            return lRows.Length > 0 ? lRows[0] : null;
+        }
+
         public static CheckLoginResult CheckLogin(long aAccountId)
         {
-            bool lListed = GetAccounts().Select("AccountId = " + aAccountId).Length > 0;
-            return new CheckLoginResult { ResultType = lListed ? LoginResultType.成功 : LoginResultType.账户不存在 };
+            return new CheckLoginResult { ResultType = FindAccount(aAccountId) != null ? LoginResultType.成功 : LoginResultType.账户不存在 };
         }
 
         /// <summary>
