@@ -52,7 +52,7 @@ namespace Report.MainReport.Command
                     SearchCallBack(lstReportFile, fileFilter);
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { ReportLog.Report.Print.Error("获取在线报告异常：" + ex); }
         }
         //下载账户层级报告
         public static bool DownLoadOnlineReport(ReportFileFilter reportFileFilter,
@@ -161,9 +161,9 @@ namespace Report.MainReport.Command
                 };
                 return BAccountRpt.GetSevenDaysReport(dbKey, b);
             }
-            catch (Exception)
-            { }
-            // Any failure is swallowed and reported as null, so the GaiLanReport can carry a null
+            catch (Exception ex)
+            { ReportLog.Report.Print.Error("获取七天账户报告异常：" + ex); }
+            // Any failure is logged and reported as null, so the GaiLanReport can carry a null
             // L_Report or R_Report and readers must check for it.
             return null;
         }
@@ -179,8 +179,8 @@ namespace Report.MainReport.Command
                 };
                 return BAccountRpt.GetAccountReportFromDateRange(dbKey, sdate, edate, b);
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            { ReportLog.Report.Print.Error("获取账户报告异常：" + ex); }
             return null;
         }
 
@@ -358,14 +358,16 @@ namespace Report.MainReport.Command
 
         static void ProcessExprotReport(TaskCommand b, params object[] param)
         {
+            bool completed = false;
             try
             {
                 List<List<string>> list = param[0] as List<List<string>>;
                 string FilePath = param[1] as string;
                 if (WriteCsv(b, list, FilePath))
                 {
-                    // Complate is called here and again in finally, so a successful or failed
-                    // export completes the task twice, the second time always marked true.
+                    // Complate is called here or on failure below; finally completes the task only
+                    // when an exception came before either, and then marks it failed.
+                    completed = true;
                     b.Complate(true, null,"导出成功！");
                     // The question and the message box are shown through InvokeHelper because this
                     // runs on the task thread, not the UI thread.
@@ -379,6 +381,7 @@ namespace Report.MainReport.Command
                 }
                 else
                 {
+                    completed = true;
                     b.Complate(false, null, "导出失败！");
                     Report.Model.Common.InvokeHelper.Invoke(null, () =>
                     {
@@ -389,7 +392,7 @@ namespace Report.MainReport.Command
             catch (Exception ex) { ReportLog.Report.Print.Error("导出异常：" + ex); }
             finally
             {
-                b.Complate(true, b.Data);
+                if (!completed) b.Complate(false, b.Data);
             }
         }
 

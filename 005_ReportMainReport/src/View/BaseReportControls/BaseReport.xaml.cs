@@ -465,10 +465,10 @@ namespace Report.MainReport.View.BaseReportControls
                         switch (rb.Name)
                         {
                             case "SumDays":
-                                _isDay = true;
+                                _isDay = false;
                                 break;
                             case "SingleDays":
-                                _isDay = false;
+                                _isDay = true;
                                 break;
                             default:
                                 ReportLog.Report.Print.Error("错误参数:当前选定参数没有对应的值。");
@@ -500,10 +500,10 @@ namespace Report.MainReport.View.BaseReportControls
             {
                 if (brAccountList.SelectedItem != null)
                 {
-                    // SelectedItem is read again here and not taken from aAccountId, so _account
-                    // follows the combo box.
-                    _account = brAccountList.SelectedItem;
-                    if (_account == null)
+                    // SelectedItem is read again here and not taken from aAccountId. _account is
+                    // left alone: it stays the account that passed the last login check.
+                    var account = brAccountList.SelectedItem;
+                    if (account == null)
                         return;
                     foreach (var child in this.BaseReportControls.Children)
                     {
