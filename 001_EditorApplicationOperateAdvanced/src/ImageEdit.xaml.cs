@@ -77,6 +77,7 @@ namespace Editor.Application.Operate.Advanced
 
 				ReturnResult = false;
 				ReturnData = null;
+				_ImagePath = null;
 				if (_DataType != aDataType)
 				{
 					_DataType = aDataType;

@@ -72,6 +72,8 @@ namespace Editor.Application.Operate.Advanced
 				
 				ReturnResult = false;
 				ReturnData = null;
+				// The image list and choice of an earlier show are not carried over to this one.
+				LoadLogoImage(null);
 				if (_DataType != aDataType)
 				{
 					_DataType = aDataType;
@@ -113,9 +115,9 @@ namespace Editor.Application.Operate.Advanced
 					lList = lSelected.Value as List<string>;
 				}
 					
-				// Only the range is returned; the chosen image item is checked on Save but is not
-				// copied into the model.
+				// The range and the chosen image's path are returned.
 				lEntity.Coloums = lList;
+				lEntity.ImagePath = ComboBox_Image.SelectedValue as string;
 			}
 			catch (Exception lException)
 			{
@@ -222,7 +224,7 @@ namespace Editor.Application.Operate.Advanced
 		{
 			try
 			{
-				// Save needs an image selected, even though only the range reaches the result.
+				// Save needs an image selected; its path reaches the result with the range.
 				if (ComboBox_Image.SelectedItem == null)
 				{
 					MessageDialog.Show("请先选择替换图片");

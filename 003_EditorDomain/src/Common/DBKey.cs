@@ -29,6 +29,7 @@ namespace Editor.Domain.Common
     public class LogoEditModel
     {
         public List<string> Coloums;
+        public string ImagePath;
     }
 
     public class IdeaPreviewPost
