@@ -167,20 +167,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ScreenNumbersMeanTheCommandsChoices()
-        {
-            // BaseReport casts these numbers; ReportCommand switches on the other names.
-            Assert.Equal(BaseReportLevel.IndependentMobleQuery, (BaseReportLevel)11);
-            Assert.Equal(BaseReportLevel.IndependentMobleCreative, (BaseReportLevel)5);
-            Assert.Equal(BaseReportLevel.IndependentMobleKeyword, (BaseReportLevel)4);
-            Assert.Equal(DeviceType.OTHER, (DeviceType)0);
-            Assert.Equal(DeviceType.ALL, (DeviceType)2);
-            Assert.Equal(ReportMold.MobileBaidu, default(ReportMold));
-            Assert.Equal(ReportMold.ProvinceBaidu, ReportMold.Region);
-            Assert.Equal(ReportMold.CityBaidu, ReportMold.City);
-        }
-
-        [Fact]
         public void LoginOfAnUnlistedAccountFails()
         {
             Assert.Equal(LoginResultType.成功, BLLManager.AccountManager.CheckClientLoginStatus(42, true).ResultType);

@@ -31,22 +31,16 @@ namespace Report.Model
     }
 
     /// <summary>
-    /// 基础报表层级. The screen casts its numbers, the report command uses the Independent* names.
+    /// 基础报表层级
     /// </summary>
     public enum BaseReportLevel
     {
         Account = 1,
-        IndependentMobleAccount = Account,
         Plan = 2,
-        IndependentMobilePlan = Plan,
         Group = 3,
-        IndependentMobleGroup = Group,
         Word = 4,
-        IndependentMobleKeyword = Word,
         Creative = 5,
-        IndependentMobleCreative = Creative,
-        Queryword = 11,
-        IndependentMobleQuery = Queryword
+        Queryword = 11
     }
 
     /// <summary>
@@ -55,23 +49,19 @@ namespace Report.Model
     public enum ReportMold
     {
         Data,
-        MobileBaidu = Data,
         Region,
-        ProvinceBaidu = Region,
         City,
-        CityBaidu = City,
         Visit,
         Platform,
         MobileSogou
     }
 
     /// <summary>
-    /// 设备: 0 computer, 1 mobile, 2 all, as the screen casts them.
+    /// 设备: computer, mobile, all.
     /// </summary>
     public enum DeviceType
     {
         BaiduPC = 0,
-        OTHER = BaiduPC,
         MOBILE = 1,
         ALL = 2
     }

@@ -229,7 +229,7 @@ namespace Report.MainReport.Command
                 int maxDate = (DateTime.Now.Date - reportFileFilter.StartDate.Date).Days + 1;
                 // Only the query level is limited by the account's day window; every other level
                 // is limited by the fixed earliest date below instead.
-                if (reportFileFilter.ReportLevel == BaseReportLevel.IndependentMobleQuery)
+                if (reportFileFilter.ReportLevel == BaseReportLevel.Queryword)
                 {
                   maxDate = BReportFactory.AccountInfoFactory.GetAccountInfo(reportFileFilter.AccountId);
                   if ((DateTime.Now.Date - reportFileFilter.StartDate.Date).Days + 1 > maxDate)
@@ -282,25 +282,25 @@ namespace Report.MainReport.Command
             // the task still completes as a success.
             switch (fileFilter.ReportMold)
             {
-                case ReportMold.MobileBaidu:
+                case ReportMold.Data:
                     switch (fileFilter.ReportLevel)
                     {
-                        case BaseReportLevel.IndependentMobleAccount://账户层级
+                        case BaseReportLevel.Account://账户层级
                             new AccountReportManage(b).Download(fileFilter.StartDate, fileFilter.EndDate);
                             break;
-                        case BaseReportLevel.IndependentMobilePlan://计划层级
+                        case BaseReportLevel.Plan://计划层级
                             new PlanReportManage(b).Download(fileFilter.StartDate, fileFilter.EndDate);
                             break;
-                        case BaseReportLevel.IndependentMobleGroup://单元层级
+                        case BaseReportLevel.Group://单元层级
                             new GroupReportManage(b).Download(fileFilter.StartDate, fileFilter.EndDate);
                             break;
-                        case BaseReportLevel.IndependentMobleKeyword: //关键字层级
+                        case BaseReportLevel.Word: //关键字层级
                             new KeywordReportManage(b).Download(fileFilter.StartDate, fileFilter.EndDate);
                             break;
-                        case BaseReportLevel.IndependentMobleCreative://创意层级
+                        case BaseReportLevel.Creative://创意层级
                             new IdeaReportManage(b).Download(fileFilter.StartDate, fileFilter.EndDate);
                             break;
-                        case BaseReportLevel.IndependentMobleQuery:
+                        case BaseReportLevel.Queryword:
                             // A single-day query uses its own manager; longer ranges use the
                             // multi-day query manager.
                             if (fileFilter.IsSingleDay)
@@ -314,10 +314,10 @@ namespace Report.MainReport.Command
                             break;
                     }
                     break;
-                case ReportMold.ProvinceBaidu:
+                case ReportMold.Region:
                     new RegionReportManage(b).Download(fileFilter.StartDate, fileFilter.EndDate);
                     break;
-                case ReportMold.CityBaidu:
+                case ReportMold.City:
                     new CityReportManage(b).Download(fileFilter.StartDate, fileFilter.EndDate);
                     break;
             }
@@ -459,16 +459,16 @@ namespace Report.MainReport.Command
             // leaves the name empty, and the save dialog starts with no file name.
             switch (fileFilter.ReportLevel)
             {
-                case BaseReportLevel.IndependentMobilePlan:
+                case BaseReportLevel.Plan:
                     switch (fileFilter.ReportMold)
                     {
-                        case ReportMold.ProvinceBaidu:
+                        case ReportMold.Region:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
-                        case ReportMold.CityBaidu:
+                        case ReportMold.City:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
-                        case ReportMold.MobileBaidu:
+                        case ReportMold.Data:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
                         case ReportMold.MobileSogou:
@@ -476,16 +476,16 @@ namespace Report.MainReport.Command
                             break;
                     }
                     break;
-                case BaseReportLevel.IndependentMobleGroup:
+                case BaseReportLevel.Group:
                     switch (fileFilter.ReportMold)
                     {
-                        case ReportMold.ProvinceBaidu:
+                        case ReportMold.Region:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
-                        case ReportMold.CityBaidu:
+                        case ReportMold.City:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
-                        case ReportMold.MobileBaidu:
+                        case ReportMold.Data:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
                         case ReportMold.MobileSogou:
@@ -493,7 +493,7 @@ namespace Report.MainReport.Command
                             break;
                     }
                     break;
-                case BaseReportLevel.IndependentMobleKeyword:
+                case BaseReportLevel.Word:
                     switch (fileFilter.DeviceType)
                     {
                         case DeviceType.ALL:
@@ -502,7 +502,7 @@ namespace Report.MainReport.Command
                         case DeviceType.MOBILE:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白有记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
-                        case DeviceType.OTHER:
+                        case DeviceType.BaiduPC:
                             // This label and the one for the creative level use a full-width
                             // opening bracket, so the file name differs from the other levels by
                             // that character.
@@ -510,22 +510,22 @@ namespace Report.MainReport.Command
                             break;
                     }
                     break;
-                case BaseReportLevel.IndependentMobleQuery:
+                case BaseReportLevel.Queryword:
                     filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                     break;
-                case BaseReportLevel.IndependentMobleCreative:
+                case BaseReportLevel.Creative:
                     filename = fileFilter.AccountName + "的40报表（无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                     break;
-                case BaseReportLevel.IndependentMobleAccount:
+                case BaseReportLevel.Account:
                     switch (fileFilter.ReportMold)
                     {
-                        case ReportMold.ProvinceBaidu:
+                        case ReportMold.Region:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
-                        case ReportMold.CityBaidu:
+                        case ReportMold.City:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
-                        case ReportMold.MobileBaidu:
+                        case ReportMold.Data:
                             filename = fileFilter.AccountName + "的40报表(无线[去空白无记录])" + DateTime.Now.ToString("yyyy-MM-dd");
                             break;
                         case ReportMold.MobileSogou:

@@ -565,26 +565,24 @@ namespace Report.MainReport.View.BaseReportControls
                         RadioButton rb = child as RadioButton;
                         if (rb.Visibility == Visibility.Visible && rb.IsChecked == true)
                         {
-                            // The numbers are cast straight to DeviceType, so they depend on that
-                            // enum's member order. For example, Mobile becomes (DeviceType)1.
                             // Returns after the first checked visible button.
-                            int value = 0;
+                            DeviceType value = DeviceType.BaiduPC;
                             switch (rb.Name)
                             {
                                 case "PC":
-                                    value = 0;
+                                    value = DeviceType.BaiduPC;
                                     break;
                                 case "Mobile":
-                                    value = 1;
+                                    value = DeviceType.MOBILE;
                                     break;
                                 case "AllEquipment":
-                                    value = 2;
+                                    value = DeviceType.ALL;
                                     break;
                                 default:
                                     ReportLog.Report.Print.Error("错误参数:当前选定参数没有对应的值。");
                                     return;
                             }
-                            _deviceType = (DeviceType)value;
+                            _deviceType = value;
                             return;
                         }
                     }
@@ -606,36 +604,34 @@ namespace Report.MainReport.View.BaseReportControls
                         RadioButton rb = child as RadioButton;
                         if (rb.Visibility == Visibility.Visible && rb.IsChecked == true)
                         {
-                            // The numbers are cast to BaseReportLevel. Creative is 5 and keyword
-                            // is 4, which is not the order of the buttons on screen. Query word is
-                            // 11. Unlike ChoseDevice, the loop does not return, so the last
-                            // checked visible button wins.
-                            int value = 0;
+                            // Unlike ChoseDevice, the loop does not return, so the last checked
+                            // visible button wins.
+                            BaseReportLevel value = BaseReportLevel.Account;
                             switch (rb.Name)
                             {
                                 case "AccountLevel":
-                                    value = 1;
+                                    value = BaseReportLevel.Account;
                                     break;
                                 case "PlanLevel":
-                                    value = 2;
+                                    value = BaseReportLevel.Plan;
                                     break;
                                 case "GroupLevel":
-                                    value = 3;
+                                    value = BaseReportLevel.Group;
                                     break;
                                 case "CreativeLevel":
-                                    value = 5;
+                                    value = BaseReportLevel.Creative;
                                     break;
                                 case "KeyWordLevel":
-                                    value = 4;
+                                    value = BaseReportLevel.Word;
                                     break;
                                 case "QueryWordLevel":
-                                    value = 11;
+                                    value = BaseReportLevel.Queryword;
                                     break;
                                 default:
                                     ReportLog.Report.Print.Error("错误参数:当前选定参数没有对应的值。");
                                     return;
                             }
-                            _reportLevel = (BaseReportLevel)value;
+                            _reportLevel = value;
                         }
                     }
                 }
