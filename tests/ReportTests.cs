@@ -99,7 +99,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CancelledTaskStoresNothingAndComplateRaisesItsResult()
+        public void CancelledTaskStoresNothingAndCompleteRaisesItsResult()
         {
             WritePlans();
             TaskCommand lTask = Task();
@@ -111,7 +111,7 @@ namespace Tests
 
             object[] lRaised = null;
             lTask.CompleteEvent += (t, r, m, d) => lRaised = new object[] { t, r, m, d };
-            lTask.Complate(false, "data", "msg");
+            lTask.Complete(false, "data", "msg");
             Assert.Equal(new object[] { lTask, false, "msg", "data" }, lRaised);
             Assert.Equal("data", lTask.Data);
         }

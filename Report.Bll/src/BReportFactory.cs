@@ -42,7 +42,7 @@ namespace Report.Bll
                 List<MAccountSelect> lAccounts = new List<MAccountSelect>();
                 foreach (DataRow lRow in PlatformData.GetAccounts().Rows)
                 {
-                    lAccounts.Add(new MAccountSelect { AccounID = (long)lRow["AccountId"], AccountName = lRow["AccountName"].ToString() });
+                    lAccounts.Add(new MAccountSelect { AccountID = (long)lRow["AccountId"], AccountName = lRow["AccountName"].ToString() });
                 }
                 return lAccounts;
             }

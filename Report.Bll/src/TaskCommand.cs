@@ -5,7 +5,7 @@ namespace Report.Bll
 {
     /// <summary>
     /// 后台任务: a process run with the arguments it is given, for one account's store; it ends
-    /// by calling Complate, which raises CompleteEvent on the thread that runs the process.
+    /// by calling Complete, which raises CompleteEvent on the thread that runs the process.
     /// </summary>
     public class TaskCommand
     {
@@ -52,7 +52,7 @@ namespace Report.Bll
             _Process(this, aParams);
         }
 
-        public void Complate(bool? aResult, object aData, string aMsg = "")
+        public void Complete(bool? aResult, object aData, string aMsg = "")
         {
             Data = aData;
             CompleteEventHandler lHandler = CompleteEvent;

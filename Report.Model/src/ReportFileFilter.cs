@@ -30,14 +30,14 @@ namespace Report.Model
     /// </summary>
     public class MAccountSelect
     {
-        public long AccounID { get; set; }
+        public long AccountID { get; set; }
         public string AccountName { get; set; }
     }
 
     /// <summary>
     /// 当前模块的账户
     /// </summary>
-    public class MoudleAccountViewModel
+    public class ModuleAccountViewModel
     {
     }
 

@@ -95,7 +95,7 @@ namespace Report.MainReport.Command
                 bool getBanner = (bool)param[1];
                 bool getBody = (bool)param[2];
                 // The banner download and the body download run side by side, and Parallel.Invoke
-                // returns only after both lambdas finish, so Complate below never fires while
+                // returns only after both lambdas finish, so Complete below never fires while
                 // either is still writing to b.
                 Parallel.Invoke(
                     () =>
@@ -116,9 +116,9 @@ namespace Report.MainReport.Command
             catch (Exception ex) { ReportLog.Report.Print.Error("下载在线报告异常：" + ex); }
             finally
             {
-                // Complate runs in finally, so the progress dialog is closed even when the filter
+                // Complete runs in finally, so the progress dialog is closed even when the filter
                 // is missing or a download throws; b.Data may then still be null.
-                b.Complate(true, b.Data);
+                b.Complete(true, b.Data);
             }
         }
 
@@ -272,7 +272,7 @@ namespace Report.MainReport.Command
                 ReportLog.Report.Print.Error("下载在线报告异常：" + ex); }
             finally
             {
-                b.Complate(true, b.Data);
+                b.Complete(true, b.Data);
             }
         }
 
@@ -326,7 +326,7 @@ namespace Report.MainReport.Command
 
         #region 导出
 
-        public static bool ExportCommand(List<List<string>> list,BaseReportFileFilter fileFilter,MoudleAccountViewModel _BR_Current_User)
+        public static bool ExportCommand(List<List<string>> list,BaseReportFileFilter fileFilter,ModuleAccountViewModel currentUser)
         {
             try
             {
@@ -341,7 +341,7 @@ namespace Report.MainReport.Command
                 if (result.HasValue && result == true)
                 {
                   
-                    TaskCommand taskCommand = new TaskCommand(new DBKey() { DBType = EDBType.ReportCenter, Key = fileFilter.AccountId.ToString() }, "本地报表导出", ProcessExprotReport, ETaskType.ONLINE);
+                    TaskCommand taskCommand = new TaskCommand(new DBKey() { DBType = EDBType.ReportCenter, Key = fileFilter.AccountId.ToString() }, "本地报表导出", ProcessExportReport, ETaskType.ONLINE);
                     TaskProgressBar progress = new TaskProgressBar(taskCommand);
                     // The list is handed to the task and changed there: WriteCsv removes its first
                     // row.
@@ -356,7 +356,7 @@ namespace Report.MainReport.Command
             }
         }
 
-        static void ProcessExprotReport(TaskCommand b, params object[] param)
+        static void ProcessExportReport(TaskCommand b, params object[] param)
         {
             bool completed = false;
             try
@@ -365,10 +365,10 @@ namespace Report.MainReport.Command
                 string FilePath = param[1] as string;
                 if (WriteCsv(b, list, FilePath))
                 {
-                    // Complate is called here or on failure below; finally completes the task only
+                    // Complete is called here or on failure below; finally completes the task only
                     // when an exception came before either, and then marks it failed.
                     completed = true;
-                    b.Complate(true, null,"导出成功！");
+                    b.Complete(true, null,"导出成功！");
                     // The question and the message box are shown through InvokeHelper because this
                     // runs on the task thread, not the UI thread.
                     Report.Model.Common.InvokeHelper.Invoke(null, () =>
@@ -382,7 +382,7 @@ namespace Report.MainReport.Command
                 else
                 {
                     completed = true;
-                    b.Complate(false, null, "导出失败！");
+                    b.Complete(false, null, "导出失败！");
                     Report.Model.Common.InvokeHelper.Invoke(null, () =>
                     {
                         MessageDialog.Show("导出失败！");
@@ -392,7 +392,7 @@ namespace Report.MainReport.Command
             catch (Exception ex) { ReportLog.Report.Print.Error("导出异常：" + ex); }
             finally
             {
-                if (!completed) b.Complate(false, b.Data);
+                if (!completed) b.Complete(false, b.Data);
             }
         }
 

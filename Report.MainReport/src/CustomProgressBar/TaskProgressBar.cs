@@ -33,7 +33,7 @@ namespace Report.MainReport.CustomProgressBar
             };
             Content = new StackPanel { Margin = new Thickness(16), Children = { new ProgressBar { IsIndeterminate = true, Height = 16 }, lCancel } };
             Closed += (s, e) => _Closed = true;
-            // Complate is raised on the worker thread, and may come after the user closed the window.
+            // Complete is raised on the worker thread, and may come after the user closed the window.
             _Task.CompleteEvent += (t, r, m, d) => Dispatcher.BeginInvoke(new Action(() =>
             {
                 if (!_Closed) Close();

@@ -69,7 +69,7 @@ namespace Report.MainReport.View.BaseReportControls
         {
             InitializeComponent();
             Load();
-            brAccountList.SelectionChanged += (sender, e) => AccountChanged(brAccountList.SelectedItem == null ? 0 : brAccountList.SelectedItem.AccounID);
+            brAccountList.SelectionChanged += (sender, e) => AccountChanged(brAccountList.SelectedItem == null ? 0 : brAccountList.SelectedItem.AccountID);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace Report.MainReport.View.BaseReportControls
             {
                 RadioButton rb = sender as RadioButton;
                 // Account and plan levels call ShowTopChose. Group, creative and keyword call
-                // ChoseDaysBetween. Search term calls ChoseClcikPoint.
+                // ChoseDaysBetween. Search term calls ChoseClickPoint.
                 switch (rb.Name)
                 {
                     case "AccountLevel":
@@ -141,7 +141,7 @@ namespace Report.MainReport.View.BaseReportControls
                         ChoseDaysBetween();
                         break;
                     case "QueryWordLevel":
-                        ChoseClcikPoint();
+                        ChoseClickPoint();
                         break;
                 }
             }
@@ -255,7 +255,7 @@ namespace Report.MainReport.View.BaseReportControls
            
             ShowIsSingleDay(true);
         }
-        private void ChoseClcikPoint()
+        private void ChoseClickPoint()
         {
             List<string> clicksNames = new List<string>();
             clicksNames.Add("IDataReport");
@@ -423,7 +423,7 @@ namespace Report.MainReport.View.BaseReportControls
             {
                 var model = brAccountList.SelectedItem;
 
-                CheckLoginResult checkLoginResult = BLLManager.AccountManager.CheckClientLoginStatus(model.AccounID, true);
+                CheckLoginResult checkLoginResult = BLLManager.AccountManager.CheckClientLoginStatus(model.AccountID, true);
 
                 // Both 成功 and 客户端没有授权 let the report continue. Any other login result returns
                 // silently, and _account keeps its previous value.
@@ -443,7 +443,7 @@ namespace Report.MainReport.View.BaseReportControls
 
             // _account is set on the accepted path just above, so the id always comes from the
             // account checked in this click.
-            _accountId = _account.AccounID;
+            _accountId = _account.AccountID;
 
             // Device, level, the daily flag and mold must all be read before ShowPanel and
             // GetReportFilter, because both use these fields and not the controls.
@@ -730,7 +730,7 @@ namespace Report.MainReport.View.BaseReportControls
                                 // level. The account level hides the inner grid and the filters,
                                 // the plan level shows the grid, and the group level also shows
                                 // the indicator filter.
-                                HideAllPanel(); RegionPanel.Visibility = Visibility.Visible; RegionPanel.RehionPanel.Visibility = Visibility.Collapsed;
+                                HideAllPanel(); RegionPanel.Visibility = Visibility.Visible; RegionPanel.RegionGridPanel.Visibility = Visibility.Collapsed;
                                 RegionPanel.IndicatorFilterPanel.Visibility = Visibility.Collapsed;
                                 break;
                             case ReportMold.City:
@@ -758,7 +758,7 @@ namespace Report.MainReport.View.BaseReportControls
                             case ReportMold.Region:
                                 HideAllPanel();
                                 RegionPanel.Visibility = Visibility.Visible;
-                                RegionPanel.RehionPanel.Visibility = Visibility.Visible;
+                                RegionPanel.RegionGridPanel.Visibility = Visibility.Visible;
                                 RegionPanel.IndicatorFilterPanel.Visibility = Visibility.Collapsed;
                                 break;
                             case ReportMold.City:
@@ -785,7 +785,7 @@ namespace Report.MainReport.View.BaseReportControls
                             case ReportMold.Region:
                                 HideAllPanel();
                                 RegionPanel.Visibility = Visibility.Visible;
-                                RegionPanel.RehionPanel.Visibility = Visibility.Visible;
+                                RegionPanel.RegionGridPanel.Visibility = Visibility.Visible;
                                 RegionPanel.IndicatorFilterPanel.Visibility = Visibility.Visible;
                                 break;
                             case ReportMold.City:
@@ -840,7 +840,7 @@ namespace Report.MainReport.View.BaseReportControls
                 // settings with the current dates.
                 BaseReportFileFilter filter = new BaseReportFileFilter()
                 {
-                    AccountId = _account.AccounID,
+                    AccountId = _account.AccountID,
                     DeviceType = _deviceType,
                     StartDate = baseReport_Date.SelectedStartDate,
                     EndDate = baseReport_Date.SelectedEndDate,

@@ -33,12 +33,12 @@ namespace Report.MainReport.View.BaseReportControls
 
     public class CenterRegion : CenterPanel
     {
-        public readonly StackPanel RehionPanel = new StackPanel();
+        public readonly StackPanel RegionGridPanel = new StackPanel();
         public readonly StackPanel IndicatorFilterPanel = new StackPanel();
 
         public CenterRegion()
         {
-            AddParts(RehionPanel, IndicatorFilterPanel);
+            AddParts(RegionGridPanel, IndicatorFilterPanel);
         }
     }
 
