@@ -35,7 +35,7 @@ namespace Report.MainReport.Command
             try
             {
                 if (aKey == null) return;     
-                ReportFileFilter fileFilter = new ReportFileFilter();
+                ReportFileFilter fileFilter;
                 if (sParams!=null&&sParams.Length>0)
                 {
                     fileFilter = sParams[0] as ReportFileFilter;
@@ -371,7 +371,7 @@ namespace Report.MainReport.Command
                     b.Complete(true, null,"导出成功！");
                     // The question and the message box are shown through InvokeHelper because this
                     // runs on the task thread, not the UI thread.
-                    Report.Model.Common.InvokeHelper.Invoke(null, () =>
+                    InvokeHelper.Invoke(null, () =>
                     {
                         if (MessageDialog.Show("导出成功是否现在查看？", "提示", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                         {
@@ -383,7 +383,7 @@ namespace Report.MainReport.Command
                 {
                     completed = true;
                     b.Complete(false, null, "导出失败！");
-                    Report.Model.Common.InvokeHelper.Invoke(null, () =>
+                    InvokeHelper.Invoke(null, () =>
                     {
                         MessageDialog.Show("导出失败！");
                     }, DispatcherPriority.Normal);
@@ -398,18 +398,17 @@ namespace Report.MainReport.Command
 
         private static bool WriteCsv(TaskCommand b,List<List<string>> list,string filepath)
         {
-            bool bflag = true;
             try
             {
                 // FileMode.Create truncates an existing file, so a cancelled export still leaves
                 // an empty or partial file behind.
-                using (FileStream fReader = new FileStream(filepath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))
+                using (FileStream fStream = new FileStream(filepath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))
                 {
                     // Encoding.Default is the system ANSI code page, so the CSV opens in local
                     // spreadsheet tools but may not hold characters outside that code page.
-                    using (StreamWriter sReader = new StreamWriter(fReader, Encoding.Default))
+                    using (StreamWriter sWriter = new StreamWriter(fStream, Encoding.Default))
                     {
-                        using (CsvWriter csvWriter = new CsvWriter(sReader))
+                        using (CsvWriter csvWriter = new CsvWriter(sWriter))
                         {
                             if (b.IsCancel)
                             {
@@ -445,10 +444,9 @@ namespace Report.MainReport.Command
             catch(Exception ex)
             {
                 // Any I/O or CSV error shows up only as false; nothing is logged here.
-                bflag = false;
-                return bflag;
+                return false;
             }
-            return bflag;
+            return true;
         }
 
         //导出文件名 账户名-报表-当前日期

@@ -113,10 +113,9 @@ namespace Editor.Application.Operate.Advanced
 			ImageEditModel lEntity = new ImageEditModel();
 			try
 			{
-				CommonControlItem lSelected = null;
+				CommonControlItem lSelected = ComboBox_Range.SelectedItem as CommonControlItem;
 				List<string> lList = null;
 
-				lSelected = ComboBox_Range.SelectedItem as CommonControlItem;
 				if (lSelected != null)
 				{
 					lList = lSelected.Value as List<string>;
@@ -186,7 +185,6 @@ namespace Editor.Application.Operate.Advanced
 				openDialog.RestoreDirectory = true;
 				openDialog.DefaultExt = "*.png";
 				openDialog.Filter = "图片文件|*.jpg;*.png;*.bmp;*.gif;*.jpeg;*.tif;*.heic|所有文件|*.*";
-				openDialog.RestoreDirectory = true;
 
 				if (openDialog.ShowDialog() ?? false)
 				{
@@ -227,8 +225,8 @@ namespace Editor.Application.Operate.Advanced
 				if (string.IsNullOrEmpty(lFilePath) == false)
 				{
 					// The preview loads from the copied file, not the source the user picked.
-					var Uri = new Uri(lFilePath, UriKind.RelativeOrAbsolute);
-					var lBrush = new ImageBrush(new BitmapImage(Uri));
+					var lUri = new Uri(lFilePath, UriKind.RelativeOrAbsolute);
+					var lBrush = new ImageBrush(new BitmapImage(lUri));
 
 					Button_ChangeImage.Background = lBrush;
 

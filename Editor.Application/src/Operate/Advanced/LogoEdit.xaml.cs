@@ -106,10 +106,9 @@ namespace Editor.Application.Operate.Advanced
 			LogoEditModel lEntity = new LogoEditModel();
 			try
 			{
-				CommonControlItem lSelected = null;
+				CommonControlItem lSelected = ComboBox_Range.SelectedItem as CommonControlItem;
 				List<string> lList = null;
 
-				lSelected = ComboBox_Range.SelectedItem as CommonControlItem;
 				if (lSelected != null)
 				{
 					lList = lSelected.Value as List<string>;

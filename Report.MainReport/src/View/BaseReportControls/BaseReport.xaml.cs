@@ -381,12 +381,12 @@ namespace Report.MainReport.View.BaseReportControls
             // without its options.
             if (aShow)
             {
-                this.IsSingleDay.Visibility = System.Windows.Visibility.Visible;
-                this.SumMethod.Visibility = System.Windows.Visibility.Visible;
+                this.IsSingleDay.Visibility = Visibility.Visible;
+                this.SumMethod.Visibility = Visibility.Visible;
                 return;
             }
-            this.IsSingleDay.Visibility = System.Windows.Visibility.Collapsed;
-            this.SumMethod.Visibility = System.Windows.Visibility.Collapsed;
+            this.IsSingleDay.Visibility = Visibility.Collapsed;
+            this.SumMethod.Visibility = Visibility.Collapsed;
         }
 
         #endregion
@@ -399,23 +399,23 @@ namespace Report.MainReport.View.BaseReportControls
         private void CreateReport_Click(object sender, RoutedEventArgs e)
         {
             //权限判断
-            PermissionConfig _Permission = GetPermission.Invoke();
+            PermissionConfig permission = GetPermission.Invoke();
             // A null permission config lets the report run. Only a config that exists and forbids
             // the base report stops here.
-            if (_Permission != null && !_Permission.IsShowBaseReport)
+            if (permission != null && !permission.IsShowBaseReport)
             {
                 // If GeneralCheck fails, the method returns with no dialog. Otherwise the
                 // file-type limit window is shown non-modally, and the report is still not
                 // generated.
                 if (!CheckManager.GeneralCheck())
                     return;
-                Window file = new Controls.FileTypeLimit(FileExtension.BaseReport)
+                Window limitWindow = new Controls.FileTypeLimit(FileExtension.BaseReport)
                 {
                     TextBlock_Desc = { Text = "基础报表" },
                     Owner = Application.Current.MainWindow,
                     WindowStartupLocation = WindowStartupLocation.CenterOwner
                 };
-                file.Show();
+                limitWindow.Show();
                 return;
             }
 
@@ -500,11 +500,8 @@ namespace Report.MainReport.View.BaseReportControls
             {
                 if (brAccountList.SelectedItem != null)
                 {
-                    // SelectedItem is read again here and not taken from aAccountId. _account is
-                    // left alone: it stays the account that passed the last login check.
-                    var account = brAccountList.SelectedItem;
-                    if (account == null)
-                        return;
+                    // _account is left alone: it stays the account that passed the last login
+                    // check.
                     foreach (var child in this.BaseReportControls.Children)
                     {
                         if (child is UserControl)
@@ -862,7 +859,7 @@ namespace Report.MainReport.View.BaseReportControls
         {
             // Expects the command to pass its arguments as an object array whose first element is
             // the filter handed to DownLoadBaseReport.
-            var querydata = (((object[])aTask.Params)[0] as BaseReportFileFilter);
+            var querydata = aTask.Params[0] as BaseReportFileFilter;
 
             // Data reports go to the helper for their level. Region and city reports go to a
             // single helper whatever the level. Visit and platform molds load nothing here.
@@ -914,7 +911,7 @@ namespace Report.MainReport.View.BaseReportControls
             BaseReportFileFilter filter = GetReportFilter();
             if (filter == null)
             {
-                Report.ExControls.Windows.MessageDialog.Show("当前过滤条件为空");
+                MessageDialog.Show("当前过滤条件为空");
                 return;
             }
             // Rebuilds the filter and does not reuse the one sent for download, so the helper gets
